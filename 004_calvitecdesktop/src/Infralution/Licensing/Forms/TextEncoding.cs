@@ -1,0 +1,8 @@
+namespace Infralution.Licensing.Forms
+{
+    internal enum TextEncoding
+    {
+        Hex,
+        Base32
+    }
+}

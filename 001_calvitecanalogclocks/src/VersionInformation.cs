@@ -1,3 +1,9 @@
+using VI = calvitec.analog.clocks.VersionInformation;
+
+// Die Version der Assembly kommt aus den Konstanten von VersionInformation (RMJ.RMM.RUP.BUILD).
+[assembly: System.Reflection.AssemblyVersion(VI.RMJ + "." + VI.RMM + "." + VI.RUP + "." + VI.BUILD)]
+[assembly: System.Reflection.AssemblyFileVersion(VI.RMJ + "." + VI.RMM + "." + VI.RUP + "." + VI.BUILD)]
+
 namespace calvitec.analog.clocks
 {
     internal class VersionInformation {

@@ -1,4 +1,10 @@
 using System;
+using VI = calvitec.desktop.tools.VersionInformation;
+
+// Die Version der Assembly kommt aus den Konstanten von VersionInformation (RMJ.RMM.RUP.BUILD).
+[assembly: System.Reflection.AssemblyVersion(VI.RMJ + "." + VI.RMM + "." + VI.RUP + "." + VI.BUILD)]
+[assembly: System.Reflection.AssemblyFileVersion(VI.RMJ + "." + VI.RMM + "." + VI.RUP + "." + VI.BUILD)]
+
 
 namespace calvitec.desktop.tools
 {

@@ -119,7 +119,7 @@ namespace calvitec.desktop.registrierung
 			{
 				dtLC = (WindowsRegistry.GetRegistry("", "Config", "LC", "")).Length < 1
 					? DateTime.Now.AddMonths(-1)
-					: Convert.ToDateTime(WindowsRegistry.GetRegistry("8WandsDesktop", "Config", "LC", ""));
+					: Convert.ToDateTime(WindowsRegistry.GetRegistry("", "Config", "LC", ""));
 			}
 			catch
 			{
@@ -175,7 +175,7 @@ namespace calvitec.desktop.registrierung
 
             if (_license == null)
             {
-                MessageBox.Show(Resources.REG_UNGUELTIGER_SCHLUESSEL, Resources.REG_UNGUELTIGER_SCHLUESSEL,
+                MessageBox.Show(Resources.REG_UNGUELTIGER_SCHLUESSEL, Resources.REG_TITLE_UNGUELTIGER_SCHLUESSEL,
                     MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return false;
             }

@@ -42,14 +42,12 @@ namespace DevExpress.XtraBars.Ribbon
             Caption = caption;
             Description = description;
             Tag = tag;
-            Hint = hint;
         }
 
-        public Image Image { get; set; }
-        public string Caption { get; set; }
-        public string Description { get; set; }
-        public object Tag { get; set; }
-        public string Hint { get; set; }
+        public Image Image { get; }
+        public string Caption { get; }
+        public string Description { get; }
+        public object Tag { get; }
         public GalleryItemGroup GalleryGroup { get; internal set; }
 
         public bool Checked

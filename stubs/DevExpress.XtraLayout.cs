@@ -20,20 +20,12 @@ namespace DevExpress.Utils
 
 namespace DevExpress.XtraLayout.Utils
 {
+    /// <summary>The designer places the controls already, so the spacing is not applied.</summary>
     public struct Padding
     {
         public Padding(int left, int right, int top, int bottom)
         {
-            Left = left;
-            Right = right;
-            Top = top;
-            Bottom = bottom;
         }
-
-        public int Left { get; }
-        public int Right { get; }
-        public int Top { get; }
-        public int Bottom { get; }
     }
 }
 

@@ -5,7 +5,6 @@ using VI = calvitec.desktop.tools.VersionInformation;
 [assembly: System.Reflection.AssemblyVersion(VI.RMJ + "." + VI.RMM + "." + VI.RUP + "." + VI.BUILD)]
 [assembly: System.Reflection.AssemblyFileVersion(VI.RMJ + "." + VI.RMM + "." + VI.RUP + "." + VI.BUILD)]
 
-
 namespace calvitec.desktop.tools
 {
     // ------------------------------------------

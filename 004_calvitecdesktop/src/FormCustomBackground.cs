@@ -99,7 +99,6 @@ namespace calvitec.desktop
 
         private void ButtonCancel_Click(object sender, EventArgs e)
         {
-            dialogResult = DialogResult.No;
             Close();
         }
     }

@@ -29,6 +29,12 @@ namespace calvitec.tests
             Astronomie.Sun.GetSunTimes(52.52, 13.405, 2024, 6, 21);
             Assert.Equal(new DateTime(2024, 6, 21, 2, 43, 0), Astronomie.Sun.sunrise);
             Assert.Equal(new DateTime(2024, 6, 21, 19, 33, 0), Astronomie.Sun.sunset);
+
+            // Far from Greenwich a time falls on the day before or after in UTC.
+            Astronomie.Sun.GetSunTimes(35.68, 139.69, 2024, 6, 21);
+            Assert.Equal(new DateTime(2024, 6, 20, 19, 26, 0), Astronomie.Sun.sunrise);
+            Astronomie.Sun.GetSunTimes(37.77, -122.42, 2024, 6, 21);
+            Assert.Equal(new DateTime(2024, 6, 22, 3, 34, 0), Astronomie.Sun.sunset);
         }
 
         [Fact]

@@ -48,6 +48,7 @@ namespace calvitec.tests
             string folder = TestSupport.FreshStartup();
             Directory.Delete(folder);
             Assert.Null(Backgrounds.OpenCustomItemsFile());
+            Assert.False(Backgrounds.GetCustomBackground(1, out Image bg1, out Image bg2));
         }
     }
 }

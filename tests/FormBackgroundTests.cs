@@ -80,6 +80,11 @@ namespace calvitec.tests
             WindowsRegistry.SetRegistry("valsaVexPCChecker", "Anzeige", "CustomBackground", "true");
             WindowsRegistry.SetRegistry("valsaVexPCChecker", "Anzeige", "Background", id.ToString());
             Assert.True((bool)TestSupport.Call(form, "BackgroundStillinUse", id));
+            // Chosen for all apps, it is stored under the shared key.
+            WindowsRegistry.SetRegistry("valsaVexPCChecker", "Anzeige", "CustomBackground", "false");
+            WindowsRegistry.SetRegistry("", "Anzeige", "CustomBackground", "true");
+            WindowsRegistry.SetRegistry("", "Anzeige", "Background", id.ToString());
+            Assert.True((bool)TestSupport.Call(form, "BackgroundStillinUse", id));
             form.Close();
         }
     }

@@ -36,17 +36,21 @@ namespace calvitec.tests
                     context.Response.OutputStream.Write(data, 0, data.Length);
                     context.Response.Close();
                 }, null);
-
-                string result = null;
-                var done = new ManualResetEvent(false);
-                string installed = new webVersionCheck().Version.ToString();
-                new webVersionCheck(url, installed,
-                    (version, downloadURL, abstractText, customText) => { result = "update " + version + " " + downloadURL + " " + abstractText; done.Set(); },
-                    e => { result = "error"; done.Set(); },
-                    () => { result = "none"; done.Set(); });
-                Assert.True(done.WaitOne(10000));
-                return result;
+                return Run(url);
             }
+        }
+
+        private static string Run(string url)
+        {
+            string result = null;
+            var done = new ManualResetEvent(false);
+            string installed = new webVersionCheck().Version.ToString();
+            new webVersionCheck(url, installed,
+                (version, downloadURL, abstractText, customText) => { result = "update " + version + " " + downloadURL + " " + abstractText; done.Set(); },
+                e => { result = "error"; done.Set(); },
+                () => { result = "none"; done.Set(); });
+            Assert.True(done.WaitOne(10000));
+            return result;
         }
 
         [Fact]
@@ -67,6 +71,26 @@ namespace calvitec.tests
         public void ReplyThatIsNotXmlRaisesExceptionOccurred()
         {
             Assert.Equal("error", Check("Keine Version"));
+        }
+
+        [Fact]
+        public void ConnectionLostWhileReadingRaisesExceptionOccurred()
+        {
+            var server = new TcpListener(IPAddress.Loopback, 0);
+            server.Start();
+            server.BeginAcceptTcpClient(ar =>
+            {
+                // The reply breaks off inside its first chunk.
+                using (TcpClient client = server.EndAcceptTcpClient(ar))
+                {
+                    NetworkStream stream = client.GetStream();
+                    stream.Read(new byte[4096], 0, 4096);
+                    byte[] data = Encoding.ASCII.GetBytes("HTTP/1.1 200 OK\r\nTransfer-Encoding: chunked\r\n\r\n64\r\n<webvercheck");
+                    stream.Write(data, 0, data.Length);
+                }
+            }, null);
+            Assert.Equal("error", Run("http://127.0.0.1:" + ((IPEndPoint)server.LocalEndpoint).Port + "/version.xml"));
+            server.Stop();
         }
 
         [Fact]

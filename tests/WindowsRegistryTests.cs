@@ -35,9 +35,9 @@ namespace calvitec.tests
         {
             TestSupport.FreshStartup();
             WindowsRegistry.SetRegistry("App", "Test", "Text", "Wert");
-            Assert.True(WindowsRegistry.DelRegistry("Test", "App\\"));
+            Assert.True(WindowsRegistry.DelRegistry("App", "Test"));
             Assert.Equal("leer", WindowsRegistry.GetRegistry("App", "Test", "Text", "leer"));
-            Assert.False(WindowsRegistry.DelRegistry("Test", "App\\"));
+            Assert.False(WindowsRegistry.DelRegistry("App", "Test"));
         }
     }
 }

@@ -150,20 +150,20 @@ namespace calvitec.desktop
                     // Math.Atan(x/sqrt(1-x²)) equals asin(x), so H is the hour angle in degrees.
                     double H = k1 * Math.Atan(sin_h0 / Math.Sqrt(1d - sin_h0 * sin_h0));
 
-                    // 15 degrees equal one hour. If the result falls outside 0..24 hours, for
-                    // example at extreme longitudes, the DateTime constructor throws.
+                    // 15 degrees equal one hour. A result outside 0..24 hours, far from Greenwich,
+                    // falls on the day before or after in UTC.
                     double t_aufg = 6 - Zone - (Ostwest + eP + H) / 15d;
                     int s1 = (int)t_aufg;
                     // Seconds are truncated, not rounded.
                     int s2 = (int)((t_aufg - s1) * 60d);
 
-                    sunrise = new DateTime(year, month, day, s1, s2, 0);
+                    sunrise = new DateTime(year, month, day).AddHours(s1).AddMinutes(s2);
 
                     double t_unte = 18 - Zone - (Ostwest + eP - H) / 15d;
                     int s3 = (int)t_unte;
                     int s4 = (int)((t_unte - s3) * 60d);
 
-                    sunset = new DateTime(year, month, day, s3, s4, 0);
+                    sunset = new DateTime(year, month, day).AddHours(s3).AddMinutes(s4);
                 }
                 else
                 {
@@ -173,8 +173,8 @@ namespace calvitec.desktop
                     {
                         // Polar day: sunset is placed a year after now and sunrise a year before
                         // it, so any "is it daytime" check is true.
-                        sunset = new DateTime(d.Year + 1, d.Month, d.Day, d.Hour, d.Minute, d.Second);
-                        sunrise = new DateTime(d.Year - 1, d.Month, d.Day, d.Hour, d.Minute, d.Second).AddMinutes(-1);
+                        sunset = new DateTime(d.Year, d.Month, d.Day, d.Hour, d.Minute, d.Second).AddYears(1);
+                        sunrise = new DateTime(d.Year, d.Month, d.Day, d.Hour, d.Minute, d.Second).AddYears(-1).AddMinutes(-1);
                     }
 
                     // Ist die Sonne immer unter und ist 24 Std. dunkel.
@@ -182,8 +182,8 @@ namespace calvitec.desktop
                     {
                         // Polar night: both times lie a year ahead, so no time of day falls
                         // between them.
-                        sunrise = new DateTime(d.Year + 1, d.Month, d.Day, d.Hour, d.Minute, d.Second);
-                        sunset = new DateTime(d.Year + 1, d.Month, d.Day, d.Hour, d.Minute, d.Second);
+                        sunrise = new DateTime(d.Year, d.Month, d.Day, d.Hour, d.Minute, d.Second).AddYears(1);
+                        sunset = new DateTime(d.Year, d.Month, d.Day, d.Hour, d.Minute, d.Second).AddYears(1);
                     }
                 }
             }

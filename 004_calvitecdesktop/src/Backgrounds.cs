@@ -125,12 +125,12 @@ namespace calvitec.desktop
 
             var ms = new MemoryStream(pic);
             var tmp = Image.FromStream(ms, true, true);
-            ms.Close();
-            ms.Dispose();
             // The image is copied into a new Bitmap so that it no longer depends on the stream,
-            // which is already closed at this point.
+            // which GDI+ needs open until then.
             var myImage = new Bitmap(tmp);
             tmp.Dispose(); // need to dispose for some reason
+            ms.Close();
+            ms.Dispose();
             return myImage;
         }
 
@@ -377,7 +377,7 @@ namespace calvitec.desktop
         {
             var success = false;
             var hCustomItems = OpenCustomItemsFile();
-            if (GetBackground(hCustomItems, lKey))
+            if (hCustomItems != null && GetBackground(hCustomItems, lKey))
             {
                 retBackground1 = GetPic(picBackground1);
                 retBackground2 = GetPic(picBackground2);
@@ -401,7 +401,7 @@ namespace calvitec.desktop
         {
             var success = false;
             var hCustomItems = OpenCustomItemsFile();
-            if (GetBackground(hCustomItems, lKey))
+            if (hCustomItems != null && GetBackground(hCustomItems, lKey))
             {
                 retBackground1 = GetPic(picBackground1);
                 retBackground2 = GetPic(picBackground2);

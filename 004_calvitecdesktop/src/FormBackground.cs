@@ -77,7 +77,7 @@ namespace calvitec.desktop
                 if (dr == DialogResult.Yes)
                 {
                     UniConnection oC = Backgrounds.OpenCustomItemsFile();
-                    if (Backgrounds.GetBackground(oC, _lKey))
+                    if (oC != null && Backgrounds.GetBackground(oC, _lKey))
                     {
                         if (Backgrounds.DeleteBackground(oC))
                         {
@@ -97,8 +97,8 @@ namespace calvitec.desktop
         private bool BackgroundStillinUse(long lBackground)
         {
             bool blnBackground = false;
-            // Only the per-app settings of these three apps are checked, and only when they point
-            // to a custom background.
+            // The settings of these three apps and those shared by all apps are checked, each only
+            // when it points to a custom background.
             if (WindowsRegistry.GetRegistry("valsaVexMailChecker", "Anzeige", "CustomBackground", false) && WindowsRegistry.GetRegistry("valsaVexMailChecker", "Anzeige", "Background", 0) == lBackground)
             {
                 blnBackground = true;
@@ -108,6 +108,10 @@ namespace calvitec.desktop
                 blnBackground = true;
             }
             if (!blnBackground && WindowsRegistry.GetRegistry("valsaVexPCChecker", "Anzeige", "CustomBackground", false) && WindowsRegistry.GetRegistry("valsaVexPCChecker", "Anzeige", "Background", 0) == lBackground)
+            {
+                blnBackground = true;
+            }
+            if (!blnBackground && WindowsRegistry.GetRegistry("", "Anzeige", "CustomBackground", false) && WindowsRegistry.GetRegistry("", "Anzeige", "Background", 0) == lBackground)
             {
                 blnBackground = true;
             }

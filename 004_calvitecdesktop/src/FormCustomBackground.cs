@@ -70,7 +70,7 @@ namespace calvitec.desktop
             UniConnection oC = Backgrounds.OpenCustomItemsFile();
             // GetBackground sets lUniqueId of the record to update; it also overwrites the other
             // static fields, so they are set after it.
-            bool bSaved = _bNew || Backgrounds.GetBackground(oC, _lKey);
+            bool bSaved = oC != null && (_bNew || Backgrounds.GetBackground(oC, _lKey));
             if (bSaved)
             {
                 Backgrounds.szName = TextName.Text;

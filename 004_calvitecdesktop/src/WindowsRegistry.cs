@@ -152,12 +152,13 @@ namespace calvitec.desktop {
             try {
                 // If the application key is absent, OpenSubKey returns null, nothing is deleted
                 // and true is still returned.
-                RegistryKey software = Registry.CurrentUser.OpenSubKey(KEY_SUB, true);
-                // The subkey path is built as szKey followed by szApp with no separator, so for
-                // szKey "Forms\\" and szApp "Main" the key "Forms\\Main" below KEY_SUB is deleted;
-                // DeleteSubKey throws if that key still has subkeys or does not exist, giving
-                // false.
-                software?.DeleteSubKey(szKey + szApp);
+                using (RegistryKey software = Registry.CurrentUser.OpenSubKey(KEY_SUB, true)) {
+                    // The subkey path is built as reads and writes build it, so for szApp "Main"
+                    // and szKey "Forms" the key "Main\\Forms" below KEY_SUB is deleted;
+                    // DeleteSubKey throws if that key still has subkeys or does not exist, giving
+                    // false.
+                    software?.DeleteSubKey(szApp + "\\" + szKey);
+                }
             } catch {
                 return false;
             }

@@ -98,6 +98,7 @@ namespace calvitec.desktop
          // drawing starts.
          if (ImgResized.PixelFormat == PixelFormat.Format1bppIndexed | ImgResized.PixelFormat == PixelFormat.Format4bppIndexed | ImgResized.PixelFormat == PixelFormat.Format8bppIndexed | ImgResized.PixelFormat == PixelFormat.Undefined | ImgResized.PixelFormat == PixelFormat.Undefined | ImgResized.PixelFormat == PixelFormat.Format16bppArgb1555 | ImgResized.PixelFormat == PixelFormat.Format16bppGrayScale)
          {
+            ImgResized.Dispose();
             throw new System.NotSupportedException("Pixel format of the image is not supported.");
          }
 
@@ -271,14 +272,14 @@ namespace calvitec.desktop
           MemoryStream memS = new MemoryStream(pic);
 
           // GDI+ needs the source stream for the image's whole life. Copying into a new Bitmap is
-          // what allows the stream to be closed.
+          // what allows the stream to be closed afterwards.
           Image img1 = Image.FromStream(memS, true, true);
-          memS.Close();
-          memS.Dispose();
           Image bmp;
           Bitmap map = new Bitmap(img1);
           bmp = map;
           img1.Dispose();
+          memS.Close();
+          memS.Dispose();
           return bmp;
       }
 

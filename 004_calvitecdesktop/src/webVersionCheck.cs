@@ -296,7 +296,8 @@ namespace calvitec.desktop
         private bool IsNewerVersion(string currentVersion, string availableVersion)
         {
             char[] splitter = { '.' };
-            string[] version = currentVersion.Split(splitter);
+            // Missing parts of the installed version count as 0, so 1.2 is older than 1.2.1.
+            string[] version = (currentVersion + ".0.0.0").Split(splitter);
             string[] newVersion = availableVersion.Split(splitter);
 
             int vMajor = 0, newVMajor = 0;
@@ -311,10 +312,9 @@ namespace calvitec.desktop
             }
             catch
             {
-                // ThrowException only raises the event and does not throw. The comparison goes on
-                // with the unparsed parts left at 0, so a caller can get the error event followed
-                // by an update or no-update event.
-                ThrowException(new Exception("Falsche Versionsnummer angegeben"));
+                // The comparison ends here; ParseVersionText reports the error through
+                // ExceptionOccurredEvent, and no update or no-update event follows.
+                throw new Exception("Falsche Versionsnummer angegeben");
             }
 
             // A lower major number does not return here. The later steps require equal major
@@ -322,8 +322,8 @@ namespace calvitec.desktop
             if (newVMajor > vMajor) return true;
 
             // GetUpperBound(0) is the array length minus one, so 0 means the string has a single
-            // part. When either side lacks a minor part, the result is "not newer". For example,
-            // installed "2" against offered "2.1" gives false.
+            // part. When the offered version lacks a minor part, the result is "not newer". For
+            // example, installed "2.1" against offered "2" gives false.
             if (version.GetUpperBound(0) <= 0) return false;
             if (newVersion.GetUpperBound(0) <= 0) return false;
 
@@ -334,7 +334,7 @@ namespace calvitec.desktop
             }
             catch
             {
-                ThrowException(new Exception("Falsche Versionsnummer angegebend"));
+                throw new Exception("Falsche Versionsnummer angegebend");
             }
 
             if (newVMajor == vMajor && newVMinor > vMinor) return true;
@@ -349,7 +349,7 @@ namespace calvitec.desktop
             }
             catch
             {
-                ThrowException(new Exception("Falsche Versionsnummer angegeben"));
+                throw new Exception("Falsche Versionsnummer angegeben");
             }
 
             if (newVMajor == vMajor && newVMinor == vMinor && newVBuild > vBuild) return true;
@@ -364,7 +364,7 @@ namespace calvitec.desktop
             }
             catch
             {
-                ThrowException(new Exception("Falsche Versionsnummer angegeben"));
+                throw new Exception("Falsche Versionsnummer angegeben");
             }
 
             if (newVMajor != vMajor) return false;
@@ -542,40 +542,54 @@ namespace calvitec.desktop
             RequestState rs = (RequestState)asyncResult.AsyncState;
             Stream ResponseStream = rs.ResponseStream;
 
-            // Lesen der Daten abschließen und die Anzahl der gelesenen Bytes abrufen.
-            int read = ResponseStream.EndRead(asyncResult);
-
-            // Noch Daten vorhanden?
-            if (read > 0)
+            try
             {
-                // A new character array is made per chunk, and only the first cRead characters of
-                // it are appended.
-                char[] charBuffer = new char[BUFFER_SIZE];
-                // The decoder is passed only the bytes actually read, not the whole buffer, so
-                // stale bytes from an earlier, longer read are never decoded.
-                int cRead = rs.StreamDecode.GetChars(rs.Buffer, 0, read, charBuffer, 0);
-                string strRead = new String(charBuffer, 0, cRead);
-                rs.RequestData.Append(strRead);
+                // Lesen der Daten abschließen und die Anzahl der gelesenen Bytes abrufen.
+                int read = ResponseStream.EndRead(asyncResult);
 
-                // Weitere Daten lesen
-                ResponseStream.BeginRead(rs.Buffer, 0, BUFFER_SIZE,
-                    new AsyncCallback(WebStreamCallBack), rs);
-            }
-            else
-            {
-                // A response of zero or one character is not parsed. In that case none of the
-                // events is raised and the caller hears nothing.
-                if (rs.RequestData.Length > 1)
+                // Noch Daten vorhanden?
+                if (read > 0)
                 {
-                    // This runs on the thread that completes the read, not on the Windows Forms UI
-                    // thread. Every event handler is therefore called off the UI thread and must
-                    // marshal to it before touching controls. The stream is closed only after
-                    // parsing and the events have returned.
-                    rs.Owner.ParseVersionText(rs.RequestData.ToString(), rs.InstalledVersion);
-                }
+                    // A new character array is made per chunk, and only the first cRead characters of
+                    // it are appended.
+                    char[] charBuffer = new char[BUFFER_SIZE];
+                    // The decoder is passed only the bytes actually read, not the whole buffer, so
+                    // stale bytes from an earlier, longer read are never decoded.
+                    int cRead = rs.StreamDecode.GetChars(rs.Buffer, 0, read, charBuffer, 0);
+                    string strRead = new String(charBuffer, 0, cRead);
+                    rs.RequestData.Append(strRead);
 
-                // Antwortdatenstrom schließen
+                    // Weitere Daten lesen
+                    ResponseStream.BeginRead(rs.Buffer, 0, BUFFER_SIZE,
+                        new AsyncCallback(WebStreamCallBack), rs);
+                }
+                else
+                {
+                    // A response of zero or one character is not parsed; it is reported as an
+                    // error.
+                    if (rs.RequestData.Length > 1)
+                    {
+                        // This runs on the thread that completes the read, not on the Windows Forms UI
+                        // thread. Every event handler is therefore called off the UI thread and must
+                        // marshal to it before touching controls. The stream is closed only after
+                        // parsing and the events have returned.
+                        rs.Owner.ParseVersionText(rs.RequestData.ToString(), rs.InstalledVersion);
+                    }
+                    else
+                    {
+                        rs.Owner.ThrowException(new Exception("Versionsnummer kann nicht vom Internet geladen werden !"));
+                    }
+
+                    // Antwortdatenstrom schließen
+                    ResponseStream.Close();
+                }
+            }
+            catch (Exception e1)
+            {
+                // A failed read, parse or event handler closes the stream too and reaches the
+                // caller through ExceptionOccurredEvent.
                 ResponseStream.Close();
+                rs.Owner.ThrowException(e1);
             }
         }
 

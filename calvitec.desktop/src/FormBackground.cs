@@ -48,10 +48,10 @@ namespace calvitec.desktop
 
         private void ButtonAdd_Click(object sender, EventArgs e)
         {
-            FormCustomBackground o = new FormCustomBackground(_sizeBackground1, _sizeBackground2, true, _lKey);
-            o.ShowDialog();
+            FormCustomBackground formCustomBackground = new FormCustomBackground(_sizeBackground1, _sizeBackground2, true, _lKey);
+            formCustomBackground.ShowDialog();
             // The custom list is reloaded only when the dialog reports Yes.
-            if (o.dialogResult == DialogResult.Yes)
+            if (formCustomBackground.dialogResult == DialogResult.Yes)
             {
                 FillCustomBackgrounds();
             }
@@ -59,9 +59,9 @@ namespace calvitec.desktop
 
         private void ButtonEdit_Click(object sender, EventArgs e)
         {
-            FormCustomBackground o = new FormCustomBackground(_sizeBackground1, _sizeBackground2, false, _lKey);
-            o.ShowDialog();
-            if (o.dialogResult == DialogResult.Yes)
+            FormCustomBackground formCustomBackground = new FormCustomBackground(_sizeBackground1, _sizeBackground2, false, _lKey);
+            formCustomBackground.ShowDialog();
+            if (formCustomBackground.dialogResult == DialogResult.Yes)
             {
                 FillCustomBackgrounds();
             }
@@ -76,16 +76,16 @@ namespace calvitec.desktop
                 DialogResult dr = commonProcs.AktionsMessage(_appKey, "Wollen Sie den ausgewählten Hintergrund wirklich löschen ?", MessageBoxButtons.YesNo);
                 if (dr == DialogResult.Yes)
                 {
-                    UniConnection oC = Backgrounds.OpenCustomItemsFile();
-                    if (oC != null && Backgrounds.GetBackground(oC, _lKey))
+                    UniConnection hCustomItems = Backgrounds.OpenCustomItemsFile();
+                    if (hCustomItems != null && Backgrounds.GetBackground(hCustomItems, _lKey))
                     {
-                        if (Backgrounds.DeleteBackground(oC))
+                        if (Backgrounds.DeleteBackground(hCustomItems))
                         {
                             FillCustomBackgrounds();
                         }
                     }
                     // The connection is closed whether or not the background was found or deleted.
-                    Backgrounds.CloseCustomItemsFile(oC);
+                    Backgrounds.CloseCustomItemsFile(hCustomItems);
                 }
             }
             else
@@ -151,18 +151,18 @@ namespace calvitec.desktop
 
             try
             {
-                UniConnection oOutlook4f = Backgrounds.OpenCustomItemsFile();
-                UniDataReader drReader = Backgrounds.OpenBackgrounds(oOutlook4f, "");
+                UniConnection hCustomItems = Backgrounds.OpenCustomItemsFile();
+                UniDataReader drReader = Backgrounds.OpenBackgrounds(hCustomItems, "");
                 while (Backgrounds.NextBackground(drReader))
                 {
                     string sName = Backgrounds.szName;
                     long lKey = Backgrounds.lUniqueId;
-                    System.Drawing.Image flag = Backgrounds.GetPic(Backgrounds.picThumbnail);
-                    (GallaryBackgrounds.Gallery).Groups[1].Items.Add(new GalleryItem(flag, null, sName, lKey.ToString(), 0, 0, lKey.ToString(), sName));
+                    System.Drawing.Image imgThumbnail = Backgrounds.GetPic(Backgrounds.picThumbnail);
+                    (GallaryBackgrounds.Gallery).Groups[1].Items.Add(new GalleryItem(imgThumbnail, null, sName, lKey.ToString(), 0, 0, lKey.ToString(), sName));
                 }
                 // Each thumbnail is stored with a caption and description equal to the id, so Load
                 // can match it by text.
-                Backgrounds.CloseCustomItemsFile(oOutlook4f);
+                Backgrounds.CloseCustomItemsFile(hCustomItems);
             }
             catch (Exception exp)
             {
@@ -196,12 +196,12 @@ namespace calvitec.desktop
                 iSelectedGroup = 1;  //Gallery-Gruppe zum Auswählen: eigene Backgrounds
 
                 int iItemCount = GallaryBackgrounds.Gallery.Groups[iSelectedGroup].Items.Count;
-                string sTmp = WindowsRegistry.GetRegistry(_useAppKey, "Anzeige", "Background", "unbekannt");
+                string sBackground = WindowsRegistry.GetRegistry(_useAppKey, "Anzeige", "Background", "unbekannt");
                 for (int i = 0; i < iItemCount; i++)
                 {
                     // Custom items are matched by Description, which holds the unique id as text.
                     // If no item matches, the index stays 0 and the first custom item is selected.
-                    if (GallaryBackgrounds.Gallery.Groups[iSelectedGroup].Items[i].Description == sTmp)
+                    if (GallaryBackgrounds.Gallery.Groups[iSelectedGroup].Items[i].Description == sBackground)
                     {
                         iSelectedIndex = i;
                     }

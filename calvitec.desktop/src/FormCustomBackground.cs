@@ -67,19 +67,19 @@ namespace calvitec.desktop
                 return;
             }
 
-            UniConnection oC = Backgrounds.OpenCustomItemsFile();
+            UniConnection hCustomItems = Backgrounds.OpenCustomItemsFile();
             // GetBackground sets lUniqueId of the record to update; it also overwrites the other
             // static fields, so they are set after it.
-            bool bSaved = oC != null && (_bNew || Backgrounds.GetBackground(oC, _lKey));
+            bool bSaved = hCustomItems != null && (_bNew || Backgrounds.GetBackground(hCustomItems, _lKey));
             if (bSaved)
             {
                 Backgrounds.szName = TextName.Text;
                 Backgrounds.picBackground1 = Backgrounds.GetPic(commonProcs.ResizeImage(_sizeBackground1.Width, _sizeBackground1.Height, CopyOf(PictureBackground1.Image)));
                 Backgrounds.picBackground2 = PictureBackground2.Image == null ? null : Backgrounds.GetPic(commonProcs.ResizeImage(_sizeBackground2.Width, _sizeBackground2.Height, CopyOf(PictureBackground2.Image)));
                 Backgrounds.picThumbnail = Backgrounds.GetPic(commonProcs.ResizeImage(100, 100, CopyOf(PictureBackground1.Image)));
-                bSaved = _bNew ? Backgrounds.InsertBackground(oC) : Backgrounds.UpdateBackground(oC);
+                bSaved = _bNew ? Backgrounds.InsertBackground(hCustomItems) : Backgrounds.UpdateBackground(hCustomItems);
             }
-            Backgrounds.CloseCustomItemsFile(oC);
+            Backgrounds.CloseCustomItemsFile(hCustomItems);
 
             if (bSaved)
             {

@@ -49,44 +49,43 @@ namespace calvitec.desktop
                 // Aktuelle mondphase berechnen
                 var AG = IP * 29.53;
                 // Each phase covers one eighth of the cycle, about 3.69 days, and New Moon wraps
-                // around the end of the cycle. The non-short-circuit | and & give the same result
-                // here because the operands have no side effects.
-                if ((AG > 27.6849270496875) | (AG <= 1.84566180331250d))
+                // around the end of the cycle.
+                if ((AG > 27.6849270496875) || (AG <= 1.84566180331250d))
                 {
                     return MoonPhases.NewMoon;
                 }
 
-                if ((AG > 1.84566180331250d) & (AG <= 5.5369854099375))
+                if ((AG > 1.84566180331250d) && (AG <= 5.5369854099375))
                 {
                     return MoonPhases.WaxingCrescent;
                 }
 
-                if ((AG > 5.5369854099375) & (AG <= 9.2283090165625))
+                if ((AG > 5.5369854099375) && (AG <= 9.2283090165625))
                 {
                     return MoonPhases.FirstQuarter;
                 }
 
-                if ((AG > 9.2283090165625) & (AG <= 12.9196326231875))
+                if ((AG > 9.2283090165625) && (AG <= 12.9196326231875))
                 {
                     return MoonPhases.WaxingGibbous;
                 }
 
-                if ((AG > 12.9196326231875) & (AG <= 16.6109562298125))
+                if ((AG > 12.9196326231875) && (AG <= 16.6109562298125))
                 {
                     return MoonPhases.FullMoon;
                 }
 
-                if ((AG > 16.6109562298125) & (AG <= 20.3022798364375))
+                if ((AG > 16.6109562298125) && (AG <= 20.3022798364375))
                 {
                     return MoonPhases.WaningGibbous;
                 }
 
-                if ((AG > 20.3022798364375) & (AG <= 23.993603443062500))
+                if ((AG > 20.3022798364375) && (AG <= 23.993603443062500))
                 {
                     return MoonPhases.LastQuarter;
                 }
 
-                if ((AG > 23.993603443062500) & (AG <= 27.6849270496875))
+                if ((AG > 23.993603443062500) && (AG <= 27.6849270496875))
                 {
                     return MoonPhases.WaningCrescent;
                 }

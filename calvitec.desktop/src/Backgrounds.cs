@@ -137,7 +137,6 @@ namespace calvitec.desktop
         // Konvertiert Image auf byte Array
         public static byte[] GetPic(Image pic)
         {
-            var myImage = pic;
             if (pic == null)
             {
                 return null;
@@ -147,7 +146,7 @@ namespace calvitec.desktop
             {
                 var ms = new MemoryStream();
                 // Images are always stored as PNG, whatever format they were loaded from.
-                myImage.Save(ms, System.Drawing.Imaging.ImageFormat.Png);
+                pic.Save(ms, System.Drawing.Imaging.ImageFormat.Png);
                 var myPicBytes = new byte[ms.Length];
                 ms.Position = 0;
                 ms.Read(myPicBytes, 0, Convert.ToInt32(ms.Length));

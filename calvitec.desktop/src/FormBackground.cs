@@ -33,7 +33,7 @@ namespace calvitec.desktop
             // Standard items carry their 1-based number as Tag and custom items their unique id as
             // a string, so one conversion yields the stored Background value for both groups. For
             // example, the third standard item stores 3, and a custom item with id 42 stores 42.
-            WindowsRegistry.SetRegistry(_useAppKey, "Anzeige", "Background", Convert.ToInt32((GallaryBackgrounds.Gallery).GetCheckedItem().Tag).ToString(System.Globalization.CultureInfo.InvariantCulture));
+            WindowsRegistry.SetRegistry(_useAppKey, "Anzeige", "Background", Convert.ToInt32(GallaryBackgrounds.Gallery.GetCheckedItem().Tag).ToString(System.Globalization.CultureInfo.InvariantCulture));
             // OneBackground is always written under the shared empty key, whatever the app. Load
             // reads it from there before deciding which key holds the rest.
             WindowsRegistry.SetRegistry("", "Anzeige", "OneBackground", _useAppKey.Length == 0 ? "true" : "false");
@@ -121,7 +121,7 @@ namespace calvitec.desktop
         private void FillStandardBackgrounds()
         {
             // Standard Backgrounds
-            (GallaryBackgrounds.Gallery).Groups[0].Items.Clear();
+            GallaryBackgrounds.Gallery.Groups[0].Items.Clear();
 
             //setzt die Designs
             System.Resources.ResourceManager rm = new System.Resources.ResourceManager("calvitec.desktop.designs.DesignResources", System.Reflection.Assembly.GetAssembly(typeof(designs.Designs)));
@@ -134,7 +134,7 @@ namespace calvitec.desktop
                 {
                     System.Drawing.Image imgPreview = (System.Drawing.Image)rm.GetObject(String.Format("thumbnail_{0}", i + 1));
                     string sCaption = $"S{i + 1}";
-                    (GallaryBackgrounds.Gallery).Groups[0].Items.Add(new GalleryItem(imgPreview, null, sCaption, sCaption, 0, 0, i + 1, sCaption));
+                    GallaryBackgrounds.Gallery.Groups[0].Items.Add(new GalleryItem(imgPreview, null, sCaption, sCaption, 0, 0, i + 1, sCaption));
                 }
             }
             catch (Exception ex)
@@ -147,7 +147,7 @@ namespace calvitec.desktop
         {
             // Eigene Backgrounds
 
-            (GallaryBackgrounds.Gallery).Groups[1].Items.Clear();
+            GallaryBackgrounds.Gallery.Groups[1].Items.Clear();
 
             try
             {
@@ -158,7 +158,7 @@ namespace calvitec.desktop
                     string sName = Backgrounds.szName;
                     long lKey = Backgrounds.lUniqueId;
                     System.Drawing.Image imgThumbnail = Backgrounds.GetPic(Backgrounds.picThumbnail);
-                    (GallaryBackgrounds.Gallery).Groups[1].Items.Add(new GalleryItem(imgThumbnail, null, sName, lKey.ToString(), 0, 0, lKey.ToString(), sName));
+                    GallaryBackgrounds.Gallery.Groups[1].Items.Add(new GalleryItem(imgThumbnail, null, sName, lKey.ToString(), 0, 0, lKey.ToString(), sName));
                 }
                 // Each thumbnail is stored with a caption and description equal to the id, so Load
                 // can match it by text.
@@ -173,7 +173,7 @@ namespace calvitec.desktop
         private bool IsGalleryCustomHintergrund
         {
             // The designer tags the standard group false and the custom group true.
-            get { return Convert.ToBoolean((GallaryBackgrounds.Gallery).GetCheckedItem().GalleryGroup.Tag); }
+            get { return Convert.ToBoolean(GallaryBackgrounds.Gallery.GetCheckedItem().GalleryGroup.Tag); }
         }
 
         #region "Formevents"
@@ -228,7 +228,7 @@ namespace calvitec.desktop
                 ButtonDelete.Enabled = true;
                 ButtonEdit.Enabled = true;
                 // Only custom items have an id; Tag holds it as text.
-                _lKey = Convert.ToInt64((e.Item.Tag).ToString());
+                _lKey = Convert.ToInt64(e.Item.Tag.ToString());
             }
             else
             {

@@ -65,8 +65,7 @@ namespace calvitec.desktop {
                 // GetValue is called twice with the same arguments; a stored value that
                 // Convert.ToInt32 cannot parse (e.g. "abc") throws and is caught, so the default
                 // comes back instead of an error.
-                var iWert = Microsoft.Win32.Registry.GetValue(MakeKey(szApp) + szKey, szWertName, iDefaultWert) != null ? Convert.ToInt32(Microsoft.Win32.Registry.GetValue(MakeKey(szApp) + szKey, szWertName, iDefaultWert)) : iDefaultWert;
-                return iWert;
+                return Microsoft.Win32.Registry.GetValue(MakeKey(szApp) + szKey, szWertName, iDefaultWert) != null ? Convert.ToInt32(Microsoft.Win32.Registry.GetValue(MakeKey(szApp) + szKey, szWertName, iDefaultWert)) : iDefaultWert;
             }
             catch {
                 return iDefaultWert;
@@ -104,8 +103,7 @@ namespace calvitec.desktop {
                 object objValue = Microsoft.Win32.Registry.GetValue(MakeKey(szApp) + szKey, szWertName, bDefaultWert);
                 // Convert.ToBoolean accepts "True"/"False" strings and numbers (0 is false, any
                 // other value true); other text throws and gives the default.
-                bool bRet = objValue != null ? Convert.ToBoolean(objValue) : bDefaultWert;
-                return bRet;
+                return objValue != null ? Convert.ToBoolean(objValue) : bDefaultWert;
             }
             catch {
                 return bDefaultWert;

@@ -91,12 +91,11 @@ namespace calvitec.desktop
       /// </summary>
       public static Image ImageResize(Image SourceImage, int NewHeight , int NewWidth )
       {
-         Bitmap ImgResized;
-         ImgResized = new Bitmap(NewWidth, NewHeight, SourceImage.PixelFormat);
+         Bitmap ImgResized = new Bitmap(NewWidth, NewHeight, SourceImage.PixelFormat);
 
          // Graphics.FromImage cannot draw onto indexed pixel formats, so these are refused before
          // drawing starts.
-         if (ImgResized.PixelFormat == PixelFormat.Format1bppIndexed | ImgResized.PixelFormat == PixelFormat.Format4bppIndexed | ImgResized.PixelFormat == PixelFormat.Format8bppIndexed | ImgResized.PixelFormat == PixelFormat.Undefined | ImgResized.PixelFormat == PixelFormat.Undefined | ImgResized.PixelFormat == PixelFormat.Format16bppArgb1555 | ImgResized.PixelFormat == PixelFormat.Format16bppGrayScale)
+         if (ImgResized.PixelFormat == PixelFormat.Format1bppIndexed || ImgResized.PixelFormat == PixelFormat.Format4bppIndexed || ImgResized.PixelFormat == PixelFormat.Format8bppIndexed || ImgResized.PixelFormat == PixelFormat.Undefined || ImgResized.PixelFormat == PixelFormat.Format16bppArgb1555 || ImgResized.PixelFormat == PixelFormat.Format16bppGrayScale)
          {
             ImgResized.Dispose();
             throw new System.NotSupportedException("Pixel format of the image is not supported.");
@@ -155,13 +154,13 @@ namespace calvitec.desktop
          catch
          {
             return;
-         };
+         }
       }
 
       public static DateTime GetDate(string szDate,string szCulture,string szDateFormat)
       {
          //Ausbau - Datumformat spezifisch für sprachen
-         System.Globalization.DateTimeFormatInfo szProvider = new System.Globalization.CultureInfo(szCulture).DateTimeFormat;
+         System.Globalization.DateTimeFormatInfo provider = new System.Globalization.CultureInfo(szCulture).DateTimeFormat;
         
          //Zeichenkette zerlegen..(Muss spzifisch für Datum - sprachen)
          string szTag = szDate.Substring(0, 2);
@@ -172,7 +171,7 @@ namespace calvitec.desktop
          string szJahr = szDate.Substring(6, 4);
 
          //Datummkl Datum - Kultur anpassen 
-         return szCulture.Equals("de-DE") ? Convert.ToDateTime((szTag + "." + szMonat + "." + szJahr), szProvider) : Convert.ToDateTime((szJahr + "/" + szMonat + "/" + szTag), szProvider);
+         return szCulture.Equals("de-DE") ? Convert.ToDateTime(szTag + "." + szMonat + "." + szJahr, provider) : Convert.ToDateTime(szJahr + "/" + szMonat + "/" + szTag, provider);
       }
       
       public static bool _ir(int iVl)
@@ -274,9 +273,7 @@ namespace calvitec.desktop
           // GDI+ needs the source stream for the image's whole life. Copying into a new Bitmap is
           // what allows the stream to be closed afterwards.
           Image img1 = Image.FromStream(memS, true, true);
-          Image bmp;
-          Bitmap map = new Bitmap(img1);
-          bmp = map;
+          Image bmp = new Bitmap(img1);
           img1.Dispose();
           memS.Close();
           memS.Dispose();
@@ -289,13 +286,12 @@ namespace calvitec.desktop
       /// </summary>
       public static byte[] GetPic(Image pic, ImageFormat imageFormat)
       {
-          Image img = pic;
           if (pic == null)
              return null;
           try
           {
              MemoryStream ms = new MemoryStream();
-             img.Save(ms, imageFormat);
+             pic.Save(ms, imageFormat);
              byte[] pic_arr = new byte[ms.Length];
              ms.Position = 0;
              ms.Read(pic_arr, 0, System.Convert.ToInt32(ms.Length));

@@ -258,11 +258,11 @@ namespace calvitec.desktop
             // caller, because they are thrown outside the try block.
             if (url.Length == 0)
             {
-                throw (new Exception("Es fehlt die Adresse für den UpdateCheck!"));
+                throw new Exception("Es fehlt die Adresse für den UpdateCheck!");
             }
             if (installedVersion.Length == 0)
             {
-                throw (new Exception("Die installierte Version fehlt!"));
+                throw new Exception("Die installierte Version fehlt!");
             }
 
             try
@@ -282,7 +282,7 @@ namespace calvitec.desktop
                 // Errors raised while creating or starting the request, such as a malformed URL,
                 // are shown in a message box on the calling thread. They are not sent through
                 // ExceptionOccurredEvent.
-                System.Windows.Forms.MessageBox.Show(e.Message.ToString(System.Globalization.CultureInfo.InvariantCulture));
+                System.Windows.Forms.MessageBox.Show(e.Message);
             }
         }
         #endregion

@@ -10,7 +10,6 @@ using System.Drawing.Drawing2D;
 
 using System.Drawing.Imaging;
 
-using System.Data.SqlClient;
 using System.Windows.Forms;
 
 using Devart.Data.Universal;
